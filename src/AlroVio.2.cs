@@ -2,6 +2,7 @@
 
 using System;
 using UAManagedCore;
+using AlroVio;
 using OpcUa = UAManagedCore.OpcUa;
 using FTOptix.AuditSigning;
 using FTOptix.Core;
@@ -19,15 +20,6 @@ using FTOptix.Store;
 using FTOptix.NativeUI;
 using FTOptix.ODBCStore;
 using FTOptix.RAEtherNetIP;
-using Ionflux3;
-using ZENTANOR_PkgLib;
-using ZENTANOR_W02_APPLib;
-using ZENTANOR_FORCE_MATEST_APP;
-using ZENTANOR_Bestilling_APP;
-using ZENTANOR_W10_Weigh_Strings;
-using ZENTANOR_P21_raSDK1_APP;
-using ZENTANOR_W10_Weigh_Recipe;
-using ZENTANOR_AlarmApp;
 [MapType(NamespaceUri = "AlroVio", Guid = "fe00cb907ceeba25629798e8c13ccfd1")]
 public class raP_5_20_PDO_Home : raP_5_20_PDO_HomeBase
 {

@@ -12,6 +12,7 @@ using FTOptix.Core;
 using FTOptix.NativeUI;
 using FTOptix.UI;
 using UAManagedCore;
+using AlroVio;
 
 /// <summary>
 /// User type for one role, mapped by the Guid in the attribute; its only addition to User is the

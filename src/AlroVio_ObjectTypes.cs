@@ -1,5 +1,6 @@
 using System;
 using UAManagedCore;
+using AlroVio;
 using FTOptix.UI;
 using FTOptix.CoreBase;
 using FTOptix.HMIProject;

@@ -15,6 +15,7 @@ using FTOptix.Alarm;
 using FTOptix.Core;
 using FTOptix.System;
 using UAManagedCore;
+using AlroVio;
 using OpcUa = UAManagedCore.OpcUa;
 #endregion
 
