@@ -5,7 +5,10 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
+using FTOptix.NetLogic;
 
 namespace UAManagedCore
 {
@@ -77,6 +80,8 @@ namespace UAManagedCore
 
         public UAReferences Refs { get; }
 
+        internal BaseNetLogic NetLogic { get; set; }
+
         /// <summary>The child variable of that name, or null.</summary>
         public IUAVariable GetVariable(string browseName)
         {
@@ -86,6 +91,16 @@ namespace UAManagedCore
         public void Add(IUAVariable variable)
         {
             variables.Add(variable.BrowseName, variable);
+        }
+
+        /// <summary>Runs the [ExportMethod] method of that name of the NetLogic attached to this node.</summary>
+        public void ExecuteMethod(string methodName, params object[] inputArgs)
+        {
+            var method = NetLogic?.GetType().GetMethods().SingleOrDefault(m => m.Name == methodName
+                && m.IsDefined(typeof(ExportMethodAttribute)) && m.GetParameters().Length == inputArgs.Length);
+            if (method == null)
+                throw new MissingMethodException($"{BrowseName} has no exported method {methodName} taking {inputArgs.Length} arguments");
+            method.Invoke(NetLogic, inputArgs);
         }
     }
 
