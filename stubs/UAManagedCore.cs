@@ -104,7 +104,10 @@ namespace UAManagedCore
         }
     }
 
-    /// <summary>The named references of one node, kept both ways.</summary>
+    /// <summary>
+    /// The named references of one node, kept both ways; the inverse one of a name leads to the last
+    /// node that made a reference of that name to this one.
+    /// </summary>
     public class UAReferences
     {
         private readonly UAObject owner;
