@@ -51,14 +51,13 @@ namespace UAManagedCore
         }
 
         /// <summary>Makes the NetLogic class of that name on the node and starts it.</summary>
-        public BaseNetLogic AttachNetLogic(UAObject node, string className)
+        public void AttachNetLogic(UAObject node, string className)
         {
             var logic = (BaseNetLogic)Activator.CreateInstance(netLogicTypes[className]);
             logic.LogicObject = node;
             node.NetLogic = logic;
             logic.Start();
             stops.Add(logic.Stop);
-            return logic;
         }
 
         /// <summary>Takes down every NetLogic and behavior started, the last first.</summary>
