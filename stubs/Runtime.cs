@@ -55,7 +55,7 @@ namespace UAManagedCore
         {
             var logic = (BaseNetLogic)Activator.CreateInstance(netLogicTypes[className]);
             logic.LogicObject = node;
-            node.NetLogic = logic;
+            node.NetLogics.Add(logic);
             logic.Start();
             stops.Add(logic.Stop);
         }

@@ -80,7 +80,7 @@ namespace UAManagedCore
 
         public UAReferences Refs { get; }
 
-        internal BaseNetLogic NetLogic { get; set; }
+        internal List<BaseNetLogic> NetLogics { get; } = new List<BaseNetLogic>();
 
         /// <summary>The child variable of that name, or null.</summary>
         public IUAVariable GetVariable(string browseName)
@@ -93,14 +93,15 @@ namespace UAManagedCore
             variables.Add(variable.BrowseName, variable);
         }
 
-        /// <summary>Runs the [ExportMethod] method of that name of the NetLogic attached to this node.</summary>
+        /// <summary>Runs the [ExportMethod] method of that name of the NetLogics attached to this node.</summary>
         public void ExecuteMethod(string methodName, params object[] inputArgs)
         {
-            var method = NetLogic?.GetType().GetMethods().SingleOrDefault(m => m.Name == methodName
-                && m.IsDefined(typeof(ExportMethodAttribute)) && m.GetParameters().Length == inputArgs.Length);
-            if (method == null)
+            var call = NetLogics.SelectMany(logic => logic.GetType().GetMethods().Where(m => m.Name == methodName
+                && m.IsDefined(typeof(ExportMethodAttribute)) && m.GetParameters().Length == inputArgs.Length)
+                .Select(method => (Logic: logic, Method: method))).SingleOrDefault();
+            if (call.Method == null)
                 throw new MissingMethodException($"{BrowseName} has no exported method {methodName} taking {inputArgs.Length} arguments");
-            method.Invoke(NetLogic, inputArgs);
+            call.Method.Invoke(call.Logic, inputArgs);
         }
     }
 

@@ -52,6 +52,7 @@ public class HostedJobsTests
     {
         var node = runtime.MakeObject("Session", "AlroVio", "fd5960ff2e428f8fb20652923e995dfa");
         runtime.AttachNetLogic(node, "GenerateImportFile");
+        runtime.AttachNetLogic(node, "LoginButtonLogic");
 
         node.ExecuteMethod("InitDB");
 
