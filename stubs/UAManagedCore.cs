@@ -107,13 +107,13 @@ namespace UAManagedCore
 
     /// <summary>
     /// The named references of one node, kept both ways; the inverse one of a name leads to the last
-    /// node that made a reference of that name to this one.
+    /// node that still holds a reference of that name to this one.
     /// </summary>
     public class UAReferences
     {
         private readonly UAObject owner;
         private readonly Dictionary<string, IUANode> forward = new Dictionary<string, IUANode>();
-        private readonly Dictionary<string, IUANode> inverse = new Dictionary<string, IUANode>();
+        private readonly List<(string Name, IUANode Source)> inverse = new List<(string Name, IUANode Source)>();
 
         internal UAReferences(UAObject owner)
         {
@@ -122,15 +122,19 @@ namespace UAManagedCore
 
         public void AddReference(string name, IUANode target)
         {
+            if (forward.TryGetValue(name, out var old) && old is UAObject oldObject)
+                oldObject.Refs.inverse.Remove((name, owner));
             forward[name] = target;
             if (target is UAObject targetObject)
-                targetObject.Refs.inverse[name] = owner;
+                targetObject.Refs.inverse.Add((name, owner));
         }
 
         /// <summary>The object at the other end of the reference of that name, or null.</summary>
         public IUAObject GetObject(string name, bool inverse)
         {
-            return (inverse ? this.inverse : forward).TryGetValue(name, out var node) ? node as IUAObject : null;
+            if (inverse)
+                return this.inverse.LastOrDefault(reference => reference.Name == name).Source as IUAObject;
+            return forward.TryGetValue(name, out var node) ? node as IUAObject : null;
         }
     }
 
