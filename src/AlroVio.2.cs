@@ -8,8 +8,6 @@ using FTOptix.AuditSigning;
 using FTOptix.Core;
 using FTOptix.CoreBase;
 using FTOptix.CommunicationDriver;
-using FTOptix.Core;
-using FTOptix.CoreBase;
 using FTOptix.HMIProject;
 using FTOptix.NativeUI;
 using FTOptix.Retentivity;
@@ -17,7 +15,6 @@ using FTOptix.SerialPort;
 using FTOptix.SQLiteStore;
 using FTOptix.UI;
 using FTOptix.Store;
-using FTOptix.NativeUI;
 using FTOptix.ODBCStore;
 using FTOptix.RAEtherNetIP;
 [MapType(NamespaceUri = "AlroVio", Guid = "fe00cb907ceeba25629798e8c13ccfd1")]

@@ -22,7 +22,6 @@ using FTOptix.OPCUAClient;
 using FTOptix.Retentivity;
 using FTOptix.Cip;
 using FTOptix.WebUI;
-using FTOptix.CommunicationDriver;
 
 namespace AlroVio
 {
