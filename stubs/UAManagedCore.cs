@@ -1,7 +1,7 @@
 /*
  * Stand-in for the FT Optix runtime API, namespace UAManagedCore: the node model that src/ reads and
  * writes. A variable keeps the value written to it and a reference resolves to the node it was made
- * to; nothing here is canned.
+ * to.
  */
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,7 @@ using System.Threading;
 using UAManagedCore;
 using Xunit;
 
-public class HostedJobsTests
+public class HostedProjectTests
 {
     private readonly Runtime runtime = new Runtime(typeof(GenerateImportFile).Assembly);
 
